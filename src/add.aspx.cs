@@ -887,6 +887,92 @@ namespace ASP
             return manager;
         }
 
+        [DebuggerNonUserCode]
+        private TextBox @__BuildControlPolicyName()
+        {
+            TextBox box;
+            TextBox box1 = new TextBox();
+            this.@PolicyName = box1;
+            box1.ID = "PolicyName";
+            box = box1;
+            return box;
+        }
+
+        /// <summary>
+        /// A policy control posts back by itself when it is changed, so that its AJAX setting above
+        /// refreshes it. No code reads the policy controls, so they have no fields.
+        /// </summary>
+        [DebuggerNonUserCode]
+        private CheckBox @__BuildControlPolicy(string id)
+        {
+            CheckBox box;
+            CheckBox box1 = new CheckBox {
+                ID = id,
+                Text = id,
+                AutoPostBack = true
+            };
+            box = box1;
+            return box;
+        }
+
+        /// <summary>
+        /// The form holds the script manager, the AJAX manager, the policy name box and the policy
+        /// controls, which follow the order of the AJAX settings.
+        /// </summary>
+        [DebuggerNonUserCode]
+        private HtmlForm @__BuildControlform1()
+        {
+            HtmlForm form;
+            HtmlForm form1 = new HtmlForm();
+            form1.ID = "form1";
+            IParserAccessor accessor = form1;
+            RadScriptManager scriptManager = this.@__BuildControlRadScriptManager1();
+            accessor.AddParsedSubObject(scriptManager);
+            RadAjaxManager ajaxManager = this.@__BuildControlRadAjaxManager1();
+            accessor.AddParsedSubObject(ajaxManager);
+            TextBox box = this.@__BuildControlPolicyName();
+            accessor.AddParsedSubObject(box);
+            string[] policies = new string[] {
+                "PasswordVisibility", "AutoGeneratePasswords", "EnableSearchStickiness", "ShowActionsToolbar",
+                "LocaleComboBox", "AuthenticationOption", "P_ShowHeader", "P_ShowFilters", "RA_ShowHeader",
+                "RA_Visible", "PagerStyle", "Charts_Visible", "SortPasswordListGrids", "DockSettings",
+                "Statistics_Visible", "StatisticsGraphType", "StatisticsGraphStacked", "StatisticsGraphTheme",
+                "SortHomeFolderGrids", "MobileHomePage", "MobileMaxRecords" };
+            foreach (string policy in policies)
+            {
+                accessor.AddParsedSubObject(new LiteralControl("\r\n    "));
+                accessor.AddParsedSubObject(this.@__BuildControlPolicy(policy));
+            }
+            form = form1;
+            return form;
+        }
+
+        [DebuggerNonUserCode]
+        private void @__BuildControlTree(admin_useraccountpolicies_add_aspx @__ctrl)
+        {
+            IParserAccessor accessor = @__ctrl;
+            accessor.AddParsedSubObject(new LiteralControl("\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
+            HtmlHead head = this.@__BuildControlHead1();
+            accessor.AddParsedSubObject(head);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n<body>\r\n"));
+            HtmlForm form = this.@__BuildControlform1();
+            accessor.AddParsedSubObject(form);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        /// <summary>
+        /// The string resource pointer is set before the tree is built, so that the code block's
+        /// render delegate can write its slices of the resource.
+        /// </summary>
+        [DebuggerNonUserCode]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(__fileDependencies);
+        }
+
         /// <summary>
         /// Returning false turns off automatic wiring of Page_* methods by name, so page event
         /// handlers must be hooked up explicitly.
