@@ -32,6 +32,32 @@ page_opens_whole() {
   done
 }
 
+# A user ticks one policy control: its AJAX setting sends the postback in the background through
+# the script manager, and the answer is a delta that refreshes that control's panel alone.
+policy_control_refreshes_alone() {
+  local page field delta
+  page=$(curl -sf "$page_url") || fail "GET add.aspx did not answer 200" || return 1
+  local lists='_updateControls\(\[([^]]*)\], \[([^]]*)\], \[[^]]*\], 3600\)'
+  [[ $page =~ $lists ]] &&
+    [ "$(grep -o "'f[A-Za-z_]*Panel'" <<< "${BASH_REMATCH[1]}" | wc -l)" = 21 ] &&
+    [ "$(grep -o "'[A-Za-z_]*'" <<< "${BASH_REMATCH[2]}" | wc -l)" = 21 ] ||
+    fail "the script manager does not list the 21 panels and their triggers" || return 1
+  for field in __VIEWSTATE __EVENTVALIDATION; do
+    [[ $page =~ id=\"$field\"\ value=\"([^\"]*)\" ]] || fail "no $field in the page" || return 1
+    declare "${field#__}=${BASH_REMATCH[1]}"
+  done
+  delta=$(curl -sf -H 'X-MicrosoftAjax: Delta=true' --data-urlencode "RadScriptManager1=RadScriptManager1|PasswordVisibility" \
+    --data-urlencode "__EVENTTARGET=PasswordVisibility" --data-urlencode "__EVENTARGUMENT=" --data-urlencode "__VIEWSTATE=$VIEWSTATE" \
+    --data-urlencode "__EVENTVALIDATION=$EVENTVALIDATION" --data-urlencode "PasswordVisibility=on" \
+    --data-urlencode "__ASYNCPOST=true" "$page_url") || fail "the async postback did not answer 200" || return 1
+  [ "$(grep -o '|updatePanel|[^|]*|' <<< "$delta")" = "|updatePanel|PasswordVisibilityPanel|" ] ||
+    fail "the delta does not refresh the PasswordVisibility panel alone" || return 1
+  [[ $delta =~ \|updatePanel\|PasswordVisibilityPanel\|([^|]*)\| ]]
+  [ "$(grep -o 'type="checkbox"' <<< "${BASH_REMATCH[1]}" | wc -l)" = 1 ] && [[ ${BASH_REMATCH[1]} == *'name="PasswordVisibility" checked="checked"'* ]] ||
+    fail "the refreshed panel does not hold PasswordVisibility, ticked, alone" || return 1
+}
+
 run page_opens_whole
+run policy_control_refreshes_alone
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
