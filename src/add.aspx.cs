@@ -43,14 +43,12 @@ namespace ASP
         [DebuggerNonUserCode]
         private HtmlLink @__BuildControl__control2()
         {
-            HtmlLink link;
             HtmlLink link1 = new HtmlLink {
                 Href = "~/App_Themes/stylesheet-8000.css"
             };
             ((IAttributeAccessor)link1).SetAttribute("rel", "stylesheet");
             ((IAttributeAccessor)link1).SetAttribute("type", "text/css");
-            link = link1;
-            return link;
+            return link1;
         }
         
         /// <summary>
@@ -59,27 +57,21 @@ namespace ASP
         [DebuggerNonUserCode]
         private HtmlTitle @__BuildControl__control3()
         {
-            HtmlTitle title;
-            HtmlTitle title1 = new HtmlTitle();
-            title = title1;
-            return title;
+            return new HtmlTitle();
         }
         
         [DebuggerNonUserCode]
         private Literal @__BuildControllitHead()
         {
-            Literal literal;
             Literal literal1 = new Literal();
             this.@litHead = literal1;
             literal1.ID = "litHead";
-            literal = literal1;
-            return literal;
+            return literal1;
         }
         
         [DebuggerNonUserCode]
         private RadCodeBlock @__BuildControlRadCodeBlock1()
         {
-            RadCodeBlock block;
             RadCodeBlock block1 = new RadCodeBlock();
             this.@RadCodeBlock1 = block1;
             block1.ID = "RadCodeBlock1";
@@ -87,8 +79,7 @@ namespace ASP
             // is the resource text interleaved with a live client ID, which plain literal markup
             // could not hold.
             block1.SetRenderMethodDelegate(new RenderMethod(this.@__RenderRadCodeBlock1));
-            block = block1;
-            return block;
+            return block1;
         }
         
         private void @__RenderRadCodeBlock1(HtmlTextWriter @__w, Control parameterContainer)
@@ -111,7 +102,6 @@ namespace ASP
         [DebuggerNonUserCode]
         private HtmlHead @__BuildControlHead1()
         {
-            HtmlHead head;
             // The "head" tag name together with the Head1 ID gives the page its Page.Header, which
             // other head content depends on.
             HtmlHead head1 = new HtmlHead("head");
@@ -121,10 +111,8 @@ namespace ASP
             // code block. They render in that same order, so the code block's script runs after
             // the libraries it may call.
             HtmlLink child = this.@__BuildControl__control2();
-            // A single parser-accessor reference is used for every child added after the first. It
-            // points to the same head object as the cast on the next line.
             IParserAccessor accessor = head1;
-            ((IParserAccessor) head1).AddParsedSubObject(child);
+            accessor.AddParsedSubObject(child);
             // The scripts are emitted as literal markup with root-relative paths, so they are not
             // rebased the way the "~" link above is. jQuery is added ahead of the library script,
             // so anything in the later script that relies on jQuery finds it already loaded.
@@ -138,22 +126,19 @@ namespace ASP
             accessor.AddParsedSubObject(literal);
             RadCodeBlock block = this.@__BuildControlRadCodeBlock1();
             accessor.AddParsedSubObject(block);
-            head = head1;
-            return head;
+            return head1;
         }
         
         [DebuggerNonUserCode]
         private RadScriptManager @__BuildControlRadScriptManager1()
         {
-            RadScriptManager manager;
             RadScriptManager manager1 = new RadScriptManager();
             this.@RadScriptManager1 = manager1;
             manager1.ID = "RadScriptManager1";
             // 0xe10 is 3600 seconds, or one hour, so a slow asynchronous postback from this page
             // is not cut off by the script manager's shorter default.
             manager1.AsyncPostBackTimeout = 0xe10;
-            manager = manager1;
-            return manager;
+            return manager1;
         }
         
         [DebuggerNonUserCode]
@@ -874,28 +859,24 @@ namespace ASP
         [DebuggerNonUserCode]
         private RadAjaxManager @__BuildControlRadAjaxManager1()
         {
-            RadAjaxManager manager;
             RadAjaxManager manager1 = new RadAjaxManager();
             this.@RadAjaxManager1 = manager1;
-            ((Control) manager1).ApplyStyleSheetSkin(this);
-            ((Control) manager1).ID = "RadAjaxManager1";
+            manager1.ApplyStyleSheetSkin(this);
+            manager1.ID = "RadAjaxManager1";
             ((IAttributeAccessor) manager1).SetAttribute("AsyncPostBackTimeout", "3600");
             // The settings are filled into the manager's own AjaxSettings collection rather than
             // into a new collection, so the manager holds them from construction onward.
             this.@__BuildControl__control4(manager1.AjaxSettings);
-            manager = manager1;
-            return manager;
+            return manager1;
         }
 
         [DebuggerNonUserCode]
         private TextBox @__BuildControlPolicyName()
         {
-            TextBox box;
             TextBox box1 = new TextBox();
             this.@PolicyName = box1;
             box1.ID = "PolicyName";
-            box = box1;
-            return box;
+            return box1;
         }
 
         /// <summary>
@@ -905,14 +886,11 @@ namespace ASP
         [DebuggerNonUserCode]
         private CheckBox @__BuildControlPolicy(string id)
         {
-            CheckBox box;
-            CheckBox box1 = new CheckBox {
+            return new CheckBox {
                 ID = id,
                 Text = id,
                 AutoPostBack = true
             };
-            box = box1;
-            return box;
         }
 
         /// <summary>
@@ -922,7 +900,6 @@ namespace ASP
         [DebuggerNonUserCode]
         private HtmlForm @__BuildControlform1()
         {
-            HtmlForm form;
             HtmlForm form1 = new HtmlForm();
             form1.ID = "form1";
             IParserAccessor accessor = form1;
@@ -943,8 +920,7 @@ namespace ASP
                 accessor.AddParsedSubObject(new LiteralControl("\r\n    "));
                 accessor.AddParsedSubObject(this.@__BuildControlPolicy(policy));
             }
-            form = form1;
-            return form;
+            return form1;
         }
 
         [DebuggerNonUserCode]
@@ -981,8 +957,7 @@ namespace ASP
         {
             get
             {
-                bool flag = false;
-                return flag;
+                return false;
             }
         }
 
