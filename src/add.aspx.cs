@@ -809,7 +809,6 @@ namespace ASP
         [DebuggerNonUserCode]
         private void @__BuildControl__control4(AjaxSettingsCollection @__ctrl)
         {
-            AjaxSetting setting;
             AjaxSetting child = this.@__BuildControl__control5();
             @__ctrl.Add(child);
             child = this.@__BuildControl__control8();
@@ -850,10 +849,8 @@ namespace ASP
             @__ctrl.Add(child);
             child = this.@__BuildControl__control62();
             @__ctrl.Add(child);
-            // The last setting goes through a differently named local, but it is added to the same
-            // collection in the same way as the ones before it.
-            setting = this.@__BuildControl__control65();
-            @__ctrl.Add(setting);
+            child = this.@__BuildControl__control65();
+            @__ctrl.Add(child);
         }
         
         [DebuggerNonUserCode]
