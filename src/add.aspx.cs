@@ -1,7 +1,6 @@
 namespace ASP
 {
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -27,11 +26,11 @@ namespace ASP
             {
                 // The resource holds the page's static markup as UTF-8 bytes, and the render
                 // delegates read it by offset and length.
-                __stringResource = RuntimeHelpers.GetObjectValue(this.ReadStringResource());
+                __stringResource = this.ReadStringResource();
                 // Both the markup file and its code file are listed, so an edit to either one
                 // marks the compiled page as stale.
                 string[] dependencies = new string[] { "~/admin/useraccountpolicies/add.aspx", "~/admin/useraccountpolicies/add.aspx.vb" };
-                __fileDependencies = RuntimeHelpers.GetObjectValue(GetWrappedFileDependencies(dependencies));
+                __fileDependencies = GetWrappedFileDependencies(dependencies);
                 __initialized = true;
             }
         }
