@@ -83,19 +83,19 @@ namespace ASP
         
         private void @__RenderRadCodeBlock1(HtmlTextWriter @__w, Control parameterContainer)
         {
-            // This writes bytes 0 through 312 (length 0x139) of the page's UTF-8 string resource,
+            // This writes bytes 0 through 312 (length 313) of the page's UTF-8 string resource,
             // which is read once in the constructor and shared by every instance.
-            this.WriteUTF8ResourceString(@__w, 0, 0x139, true);
+            this.WriteUTF8ResourceString(@__w, 0, 313, true);
             // PolicyName.ClientID is written at render time rather than baked into the resource
             // because the client ID depends on the control's naming container and is only known
             // once the tree is built. Script in the code block can then find the element by its
             // rendered ID.
             @__w.Write(this.@PolicyName.ClientID);
-            // The second slice starts at byte 0x139 (313), right where the first slice ended, and
-            // runs for 0x415 (1045) bytes. The two slices split the markup around the client ID so
+            // The second slice starts at byte 313, right where the first slice ended, and
+            // runs for 1045 bytes. The two slices split the markup around the client ID so
             // the ID lands between them. Changing either offset or length without regenerating the
             // resource would cut the script text in the wrong place.
-            this.WriteUTF8ResourceString(@__w, 0x139, 0x415, true);
+            this.WriteUTF8ResourceString(@__w, 313, 1045, true);
         }
         
         [DebuggerNonUserCode]
@@ -134,9 +134,9 @@ namespace ASP
             RadScriptManager manager1 = new RadScriptManager();
             this.@RadScriptManager1 = manager1;
             manager1.ID = "RadScriptManager1";
-            // 0xe10 is 3600 seconds, or one hour, so a slow asynchronous postback from this page
+            // 3600 seconds is one hour, so a slow asynchronous postback from this page
             // is not cut off by the script manager's shorter default.
-            manager1.AsyncPostBackTimeout = 0xe10;
+            manager1.AsyncPostBackTimeout = 3600;
             return manager1;
         }
         
